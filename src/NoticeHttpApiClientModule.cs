@@ -1,0 +1,8 @@
+using Volo.Abp.Modularity;
+
+namespace IxvoLio.Abp.Notice
+{
+    public class NoticeHttpApiClientModule : AbpModule
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Volo.Abp.Modularity;
+
+namespace IxvoLio.NoticeService
+{
+    public class NoticeServiceApplicationContractsModule : AbpModule
+    {
+    }
+}
